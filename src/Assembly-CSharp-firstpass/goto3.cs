@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class goto3 : MonoBehaviour {
+	
+	public AudioClip SE;
+	void OnMouseDown() {
+		GetComponent<AudioSource>().PlayOneShot(SE);
+	}
+}

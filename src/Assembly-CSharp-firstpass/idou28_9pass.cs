@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class idou28_9pass : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;	
+	public Camera go2;	
+	public AudioClip SE;
+
+	void OnMouseDown() {
+		if (FlagManager.Instance.flags[87] == true) {
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE);
+		} else {
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE);
+		}
+	}
+}

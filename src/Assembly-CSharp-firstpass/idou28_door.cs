@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class idou28_door : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;	
+
+	public AudioClip SE1;
+	public AudioClip SE2;
+
+	void OnMouseDown() {
+		if (FlagManager.Instance.flags[122] == true) {
+			now1.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE1);
+		} else {
+			GetComponent<AudioSource>().PlayOneShot(SE2);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class moji_seigyo : MonoBehaviour {
+
+	void Start () {
+		GetComponent<Renderer>().enabled =false;
+	
+	}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class no22_01room4kesi2 : MonoBehaviour {
+
+	public GameObject mo1;
+	
+	void Update () {
+		
+		if (FlagManager.Instance.flags [118] == true) {
+			mo1.GetComponent<Renderer>().enabled = false;
+
+		}
+	}
+}

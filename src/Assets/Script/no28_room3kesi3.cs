@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class no28_room3kesi3 : MonoBehaviour {
+
+	public GameObject mo1;
+	
+	void Update () {
+		
+		if (FlagManager.Instance.flags [113] == true) {
+			mo1.GetComponent<Renderer>().enabled = false;
+
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class item1use6_no24 : MonoBehaviour {
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+	
+	public AudioClip SE1;
+	public AudioClip SE2;
+	public AudioClip SE3;
+	
+	void OnMouseDown (){
+		if( FlagManager.Instance.flags[106] && FlagManager.Instance.flags[115] ){
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE1);
+		}
+		else if( FlagManager.Instance.flags[106] && !FlagManager.Instance.flags[115] ){
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE1);
+		}
+		else if( FlagManager.Instance.flags[11] && FlagManager.Instance.flags[78]  && !FlagManager.Instance.flags[106] ){
+			FlagManager.Instance.flags[106] = true;
+			FlagManager.Instance.flags[11] = false;
+			FlagManager.Instance.flags[21] = true;
+			GetComponent<AudioSource>().PlayOneShot(SE2);
+		}else{
+			GetComponent<AudioSource>().PlayOneShot(SE3);
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class item4get2_no26 : MonoBehaviour {
+	public Camera now1;
+	public Camera go1;
+	
+	public Camera item1;
+	
+	public AudioClip SE;
+	
+	
+	void OnMouseDown (){
+			FlagManager.Instance.flags[87] = true;
+			FlagManager.Instance.flags[4] = true;
+			FlagManager.Instance.flags[34] = true;
+			FlagManager.Instance.flags[14] = true;
+			//カーソルに触れたらSE
+			now1.enabled = false;
+			go1.enabled = true;
+			item1.enabled = true;
+			
+			GetComponent<AudioSource>().PlayOneShot(SE);
+	}
+}
