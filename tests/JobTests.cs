@@ -1,5 +1,10 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
+using Object = UnityEngine.Object;
 
 // One test a job of the game (shared/jobs.md), through its scripts wired as a scene would.
 public class JobTests : Room {
@@ -225,5 +230,15 @@ public class JobTests : Room {
 		Click(Add<end3>());
 		Host.Step(2);
 		Assert.Equal("ending2", Scene);
+	}
+
+	[Fact]
+	public void Job15_TheExampleRoomPlaysThroughToTheEnding() {
+		string clicks = "door dial1" + string.Concat(Enumerable.Repeat(" dial2", 6)) + " dial3 dial3 dial3 open motor language save exit";
+		Console.SetIn(new StringReader(clicks.Replace(' ', '\n') + "\nwait 5\n"));
+		Assembly.Load("example").EntryPoint.Invoke(null, new object[] { new string[0] });
+		Assert.True(Played("unlocked"));
+		Assert.True(Logged("motor, icon1"));
+		Assert.True(Logged("scene: ending"));
 	}
 }
