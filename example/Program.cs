@@ -7,7 +7,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 var things = new Dictionary<string, GameObject>();
-
 var views = new List<Camera>();
 
 GameObject Thing(string name) {
@@ -28,7 +27,7 @@ Camera View(string name, bool shown) {
 	return view;
 }
 
-Camera room = View("room", true), dials = View("dials", false), box = View("box", false), boxEmpty = View("box, empty", false), closeUp = View("motor, close up", false);
+Camera room = View("room", true), dials = View("dials", false), box = View("box", false), boxEmpty = View("box (empty)", false), closeUp = View("motor (close up)", false);
 
 var door = Add<goto1>("door");
 (door.now1, door.go1, door.SE) = (room, dials, Clip("footsteps"));
