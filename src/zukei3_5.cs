@@ -9,7 +9,7 @@ public class zukei3_5 : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		this.GetComponent<Renderer>().material.mainTexture = suuji1;
+		this.GetComponent<Renderer>().material.mainTexture = FlagManager.Instance.flags[58] ? suuji2 : suuji1;
 		
 	}
 	void OnMouseDown(){

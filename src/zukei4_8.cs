@@ -10,7 +10,7 @@ public class zukei4_8 : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		this.GetComponent<Renderer>().material.mainTexture = suuji1;
+		this.GetComponent<Renderer>().material.mainTexture = FlagManager.Instance.flags[71] ? suuji4 : suuji1;
 		
 	}
 	void OnMouseDown(){

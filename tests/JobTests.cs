@@ -118,6 +118,12 @@ public class JobTests : Room {
 		Assert.Equal("go1", Views(threeFaces));
 		Assert.True(Shown(fourFaces.botan1));
 		Assert.False(Shown(threeFaces.botan1));
+		// tiles that start with their flags set, as a saved game gives them, show the faces that set them
+		var restored1 = Add<zukei3_1>();
+		var restored2 = Add<zukei3_2>();
+		Host.Step(0);
+		Assert.Equal("suuji2", Face(restored1));
+		Assert.Equal("suuji3", Face(restored2));
 	}
 
 	[Fact]

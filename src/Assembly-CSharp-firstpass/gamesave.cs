@@ -24,6 +24,7 @@ public class gamesave : MonoBehaviour {
 			PlayerPrefs.SetInt(key, FlagManager.Instance.flags[i] ? 1 : 0);
 			Debug.Log(FlagManager.Instance.flags[i]);
 		}
+		PlayerPrefs.Save();
 	}
 	
 }

@@ -26,26 +26,27 @@ namespace UnityEngine {
 		public static float deltaTime { get; internal set; }
 	}
 
-	// kept in a plain text file, key=value a line: PlayerPrefs.txt, or the file that PLAYERPREFS names
+	// kept in a plain text file, key=value a line: PlayerPrefs.txt, or the file that PLAYERPREFS names;
+	// read at first use, written by Save()
 	public class PlayerPrefs {
 
 		static string FilePath => Environment.GetEnvironmentVariable("PLAYERPREFS") ?? "PlayerPrefs.txt";
 
-		static Dictionary<string, int> Read() {
-			if (!File.Exists(FilePath)) {
-				return new Dictionary<string, int>();
-			}
-			return File.ReadAllLines(FilePath).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1]));
-		}
+		static Dictionary<string, int> prefs;
+
+		static Dictionary<string, int> Prefs => prefs ??= !File.Exists(FilePath) ? new Dictionary<string, int>()
+			: File.ReadAllLines(FilePath).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1]));
 
 		public static void SetInt(string key, int value) {
-			Dictionary<string, int> prefs = Read();
-			prefs[key] = value;
-			File.WriteAllLines(FilePath, prefs.Select(pair => pair.Key + "=" + pair.Value));
+			Prefs[key] = value;
 		}
 
 		public static int GetInt(string key) {
-			return Read().TryGetValue(key, out int value) ? value : 0;
+			return Prefs.TryGetValue(key, out int value) ? value : 0;
+		}
+
+		public static void Save() {
+			File.WriteAllLines(FilePath, Prefs.Select(pair => pair.Key + "=" + pair.Value));
 		}
 	}
 }

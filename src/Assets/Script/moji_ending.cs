@@ -16,11 +16,17 @@ public class moji_ending : MonoBehaviour {
 			mo1.GetComponent<Renderer>().enabled = false;
 			mo3.GetComponent<Renderer>().enabled = false;
 			mo5.GetComponent<Renderer>().enabled = false;
+			mo2.GetComponent<Renderer>().enabled = true;
+			mo4.GetComponent<Renderer>().enabled = true;
+			mo6.GetComponent<Renderer>().enabled = true;
 
 		} else {
 			mo2.GetComponent<Renderer>().enabled = false;
 			mo4.GetComponent<Renderer>().enabled = false;
 			mo6.GetComponent<Renderer>().enabled = false;
+			mo1.GetComponent<Renderer>().enabled = true;
+			mo3.GetComponent<Renderer>().enabled = true;
+			mo5.GetComponent<Renderer>().enabled = true;
 		}
 
 	}

@@ -17,7 +17,7 @@ public class pass_eiji1_1 : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 	
-		GetComponent<Renderer> ().material.mainTexture = suuji0;
+		GetComponent<Renderer> ().material.mainTexture = FlagManager.Instance.flags [98] ? suuji2 : suuji0;
 			
 		
 	}

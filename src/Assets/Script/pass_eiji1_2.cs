@@ -18,7 +18,7 @@ public class pass_eiji1_2 : MonoBehaviour {
 	
 	void Start () {
 		
-		GetComponent<Renderer> ().material.mainTexture = suuji0;
+		GetComponent<Renderer> ().material.mainTexture = FlagManager.Instance.flags [99] ? suuji5 : suuji0;
 		
 		
 	}

@@ -18,7 +18,7 @@ public class pass_eiji1_4 : MonoBehaviour {
 	
 	void Start () {
 		
-		GetComponent<Renderer> ().material.mainTexture = suuji0;
+		GetComponent<Renderer> ().material.mainTexture = FlagManager.Instance.flags [101] ? suuji1 : suuji0;
 		
 		
 	}

@@ -13,7 +13,7 @@ public class iro1_1 : MonoBehaviour {
 	// Use this for initialization
 	void Start ()
     {
-        GetComponent<Renderer>().material.mainTexture = suuji1;//今見ている画像をセット
+        GetComponent<Renderer>().material.mainTexture = FlagManager.Instance.flags[74] ? suuji2 : suuji1;//今見ている画像をセット
 	}
 	
 	void OnMouseDown()
